@@ -401,8 +401,8 @@ namespace SELLAVIA.Reporting_Outbound_TorlaVia.WPFReportViewer.Windows {
                 return;
             }
             _contentLoaded = true;
-            System.Uri resourceLocater = new System.Uri("/SELLAVIA.Reporting_Outbound_TorlaVia.WPFReportViewer;component/windows/report_metda" +
-                    "an_opr.xaml", System.UriKind.Relative);
+            System.Uri resourceLocater = new System.Uri("/SELLAVIA.Reporting_Outbound_TorlaVia.WPFReportViewer;component/windows/report_torla" +
+                    "via_opr.xaml", System.UriKind.Relative);
             
             #line 1 "..\..\..\Windows\Report_TorlaVia_OPR.xaml"
             System.Windows.Application.LoadComponent(this, resourceLocater);
