@@ -33,6 +33,7 @@ namespace SELLAVIA.Reporting_Outbound_TorlaVia.WPFReportViewer {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
         public void InitializeComponent() {
+            this.Startup += new System.Windows.StartupEventHandler(this.Application_Startup);
             #line 4 "..\..\App.xaml"
             this.StartupUri = new System.Uri("Windows/MainWindow.xaml", System.UriKind.Relative);
             
