@@ -378,11 +378,11 @@ namespace SELLAVIA.Reporting_Outbound_TorlaVia.WPFReportViewer.Windows {
 
             if (this.comboBoxAuthoriteit.SelectedValue == null) return;
 
-            string sqlCommand = string.Format(
+            string sqlCommand =
                 "SELECT Questionnaire_Id, Questionnaire_Name " +
                 "FROM SELLAVIA.dbo.Questionnaires " +
                 "WHERE Authority_ID = @AuthorityID " +
-                "ORDER BY Questionnaire_Id;");
+                "ORDER BY Questionnaire_Id;";
 
             string connectionString = System.Configuration.ConfigurationManager.ConnectionStrings["SELLAVIA.Reporting_Outbound_TorlaVia.WPFReportViewer.Properties.Settings.sqlDS_Scripts"].ConnectionString;
 
