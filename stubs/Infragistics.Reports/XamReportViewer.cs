@@ -45,10 +45,3 @@ namespace Infragistics.Controls.Reports {
         }
     }
 }
-
-// Lege plaatshouders: een namespace bestaat in een assembly alleen door een type erin.
-namespace Infragistics.Documents.Report { internal class Placeholder { } }
-namespace Infragistics.Documents.Report.Document { internal class Placeholder { } }
-namespace Infragistics.Documents.Report.Package { internal class Placeholder { } }
-namespace Infragistics.Documents.Report.Report { internal class Placeholder { } }
-namespace Infragistics.Documents.Report.Section { internal class Placeholder { } }
